@@ -13,6 +13,7 @@ namespace CommonManagedRes.Tests
             typeof(ColorNames),
             typeof(CrashReporter),
             typeof(FileSystemUI),
+            typeof(IdentityProductSDK),
             typeof(MobileConnectIntegration),
             typeof(RecorderUI),
             typeof(Selection),
