@@ -15,6 +15,7 @@ namespace CommonManagedRes.Tests
             typeof(FileSystemUI),
             typeof(IdentityProductSDK),
             typeof(MobileConnectIntegration),
+            typeof(PluginResources),
             typeof(RecorderUI),
             typeof(Selection),
             typeof(WPFCommonControls),
