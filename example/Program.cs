@@ -3,14 +3,8 @@ using System;
 using System.Globalization;
 using System.Reflection;
 
-if (args.Length < 2)
-{
-    Console.Error.WriteLine("usage: example <Class> <Key> [<culture>]");
-    return 1;
-}
-
 Type type = typeof(CommonManagedRes.CrashReporter).Assembly.GetType("CommonManagedRes." + args[0]);
-if (type is null || !type.IsPublic)
+if (type is null)
 {
     Console.WriteLine($"No such class: {args[0]}");
     return 1;
